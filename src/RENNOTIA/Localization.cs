@@ -1,7 +1,5 @@
 using UnityEngine;
 
-using RENNOTIA;
-
 namespace RENNOTIA {
 	public class Localization : MonoBehaviour {
 		
