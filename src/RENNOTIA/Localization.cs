@@ -80,8 +80,7 @@ namespace RENNOTIA {
 				break;
 			}
 
-			LocalTranslate[] transList = FindObjectsOfType<LocalTranslate>();
-			foreach (LocalTranslate item in transList){
+			foreach (LocalTranslate item in FindObjectsOfType<LocalTranslate>()){
 				item.TranslateUi ();
 			}
 		}
